@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using A;
 using Effects;
@@ -30,7 +29,7 @@ namespace Example
 			{
 				string[] parts = model.Split('=');
 
-				session.Bj.ek.Add(new s.ModelEntry(parts[0], Path.Combine(args[5], parts[0]), int.Parse(parts[1]), true));
+				session.Bj.ek.Add(new s.ModelEntry(parts[0], TextUtil.A(args[5], parts[0]), int.Parse(parts[1]), true));
 			}
 
 			EffectsPanel panel = new EffectsPanel(session, new Options());
