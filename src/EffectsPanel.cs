@@ -383,8 +383,8 @@ namespace Effects
 						BX = LazyStringTable.Text80(),
 						Bu = new List<EffectId>
 						{
-							EffectId.S157,
-							EffectId.S155
+							EffectId.S151,
+							EffectId.S153
 						},
 						bd = SyncToggleGroup3
 					},
@@ -3354,19 +3354,6 @@ namespace Effects
 
 			if (!O.ContainsKey(EffectId.S9))
 			{
-				n.A(new EffectDefinition
-				{
-					q = EffectId.S9,
-
-					S = new List<string>
-					{
-						LazyStringTable.Text381(),
-						LazyStringTable.Text382()
-					},
-
-					T = 10
-				});
-
 				n.A(new EffectDefinition
 				{
 					q = EffectId.S9,

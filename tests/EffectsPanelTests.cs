@@ -121,6 +121,8 @@ namespace Effects.Tests
 				Assert.False(Toggle(tree, groupId).BoolValue);
 
 				Assert.False(Toggle(tree, groupId).bA.IsChecked);
+
+				Assert.Equal(tree.Single(grp => grp.bm == groupId).EffectIds, Toggle(tree, groupId).Bu);
 			}
 		}
 
@@ -225,7 +227,7 @@ namespace Effects.Tests
 
 			panel.LoadEffects();
 
-			Assert.Equal(2, session.Effects[EffectId.S9].Count);
+			Assert.Single(session.Effects[EffectId.S9]);
 
 			Assert.Single(session.Effects[EffectId.S8]);
 		}
