@@ -118,11 +118,13 @@ namespace Effects.Tests
 
 			foreach (string groupId in new[] { LazyStringTable.Text70(), LazyStringTable.Text76(), LazyStringTable.Text103(), LazyStringTable.Text106(), LazyStringTable.Text110() })
 			{
-				Assert.False(Toggle(tree, groupId).BoolValue);
+				OptionItem toggle = Toggle(tree, groupId);
 
-				Assert.False(Toggle(tree, groupId).bA.IsChecked);
+				Assert.False(toggle.BoolValue);
 
-				Assert.Equal(tree.Single(grp => grp.bm == groupId).EffectIds, Toggle(tree, groupId).Bu);
+				Assert.False(toggle.bA.IsChecked);
+
+				Assert.Equal(tree.Single(grp => grp.bm == groupId).EffectIds, toggle.Bu);
 			}
 		}
 
