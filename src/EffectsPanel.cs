@@ -222,7 +222,7 @@ namespace Effects
 						BZ = LazyStringTable.Text65(),
 						BU = ItemType.N4,
 						DoubleValue = 0.0,
-						bC = (-20.0),
+						bC = -20.0,
 						bc = 40.0,
 						By = true,
 						Bu = new List<EffectId>
@@ -320,7 +320,7 @@ namespace Effects
 						BZ = LazyStringTable.Text65(),
 						BU = ItemType.N4,
 						DoubleValue = 0.0,
-						bC = (-20.0),
+						bC = -20.0,
 						bc = 40.0,
 						By = true,
 						Bu = new List<EffectId>
@@ -410,7 +410,7 @@ namespace Effects
 						BZ = LazyStringTable.Text65(),
 						BU = ItemType.N4,
 						DoubleValue = 0.0,
-						bC = (-20.0),
+						bC = -20.0,
 						bc = 40.0,
 						By = true,
 						Bu = new List<EffectId>
@@ -470,7 +470,7 @@ namespace Effects
 						BZ = LazyStringTable.Text65(),
 						BU = ItemType.N4,
 						DoubleValue = 0.0,
-						bC = (-15.0),
+						bC = -15.0,
 						bc = 15.0,
 						By = true,
 						Bu = new List<EffectId>
@@ -514,7 +514,7 @@ namespace Effects
 						BZ = LazyStringTable.Text65(),
 						BU = ItemType.N4,
 						DoubleValue = 0.0,
-						bC = (-15.0),
+						bC = -15.0,
 						bc = 15.0,
 						By = true,
 						Bu = new List<EffectId>
@@ -583,7 +583,7 @@ namespace Effects
 						BZ = LazyStringTable.Text65(),
 						BU = ItemType.N4,
 						DoubleValue = 0.0,
-						bC = (-15.0),
+						bC = -15.0,
 						bc = 15.0,
 						By = true,
 						Bu = new List<EffectId>
@@ -630,7 +630,7 @@ namespace Effects
 						BZ = LazyStringTable.Text65(),
 						BU = ItemType.N4,
 						DoubleValue = 0.0,
-						bC = (-15.0),
+						bC = -15.0,
 						bc = 15.0,
 						By = true,
 						Bu = new List<EffectId>
@@ -673,7 +673,7 @@ namespace Effects
 						BZ = LazyStringTable.Text65(),
 						BU = ItemType.N4,
 						DoubleValue = 0.0,
-						bC = (-15.0),
+						bC = -15.0,
 						bc = 15.0,
 						By = true,
 						Bu = new List<EffectId>
@@ -1196,7 +1196,7 @@ namespace Effects
 						BZ = LazyStringTable.Text65(),
 						BU = ItemType.N4,
 						DoubleValue = 0.0,
-						bC = (-100.0),
+						bC = -100.0,
 						bc = 100.0,
 						By = true,
 						Bu = new List<EffectId>
@@ -1492,7 +1492,7 @@ namespace Effects
 						BZ = LazyStringTable.Text65(),
 						BU = ItemType.N4,
 						DoubleValue = 0.0,
-						bC = (-100.0),
+						bC = -100.0,
 						bc = 100.0,
 						By = true,
 						Bu = new List<EffectId>
@@ -3434,7 +3434,7 @@ namespace Effects
 		/// </summary>
 		public override void QueueBuildSteps()
 		{
-			A(new Action(RunBuildSteps));
+			A(RunBuildSteps);
 		}
 
 		/// <summary>
@@ -4173,9 +4173,9 @@ namespace Effects
 			base.SyncResourceFiles(install);
 
 			// IsSupportedModel keeps only models whose lz is 0 or 1, the values held in N.
-			List<global::A.s.ModelEntry> models = l.Bj.ek.FindAll(IsSupportedModel);
+			List<s.ModelEntry> models = l.Bj.ek.FindAll(IsSupportedModel);
 
-			foreach (global::A.s.ModelEntry model in models)
+			foreach (s.ModelEntry model in models)
 			{
 				if (!model.I())
 				{
@@ -4273,31 +4273,31 @@ namespace Effects
 
 			first.BoolValue = (bool)value;
 
-			first.bA.IsChecked = ((bool)value);
+			first.bA.IsChecked = (bool)value;
 
 			OptionItem second = m.Find(grp => grp.bm == LazyStringTable.Text106()).bo.Find(opt => opt.BZ == LazyStringTable.Text108());
 
 			second.BoolValue = (bool)value;
 
-			second.bA.IsChecked = ((bool)value);
+			second.bA.IsChecked = (bool)value;
 
 			OptionItem third = m.Find(grp => grp.bm == LazyStringTable.Text110()).bo.Find(opt => opt.BZ == LazyStringTable.Text112());
 
 			third.BoolValue = (bool)value;
 
-			third.bA.IsChecked = ((bool)value);
+			third.bA.IsChecked = (bool)value;
 
 			OptionItem fourth = m.Find(grp => grp.bm == LazyStringTable.Text70()).bo.Find(opt => opt.BZ == LazyStringTable.Text73());
 
 			fourth.BoolValue = (bool)value;
 
-			fourth.bA.IsChecked = ((bool)value);
+			fourth.bA.IsChecked = (bool)value;
 
 			OptionItem fifth = m.Find(grp => grp.bm == LazyStringTable.Text76()).bo.Find(opt => opt.BZ == LazyStringTable.Text79());
 
 			fifth.BoolValue = (bool)value;
 
-			fifth.bA.IsChecked = ((bool)value);
+			fifth.bA.IsChecked = (bool)value;
 		}
 
 		/// <summary>
@@ -4309,31 +4309,31 @@ namespace Effects
 
 			first.BoolValue = (bool)value;
 
-			first.bA.IsChecked = ((bool)value);
+			first.bA.IsChecked = (bool)value;
 
 			OptionItem second = m.Find(grp => grp.bm == LazyStringTable.Text106()).bo.Find(opt => opt.BZ == LazyStringTable.Text108());
 
 			second.BoolValue = (bool)value;
 
-			second.bA.IsChecked = ((bool)value);
+			second.bA.IsChecked = (bool)value;
 
 			OptionItem third = m.Find(grp => grp.bm == LazyStringTable.Text110()).bo.Find(opt => opt.BZ == LazyStringTable.Text112());
 
 			third.BoolValue = (bool)value;
 
-			third.bA.IsChecked = ((bool)value);
+			third.bA.IsChecked = (bool)value;
 
 			OptionItem fourth = m.Find(grp => grp.bm == LazyStringTable.Text54()).bo.Find(opt => opt.BZ == LazyStringTable.Text58());
 
 			fourth.BoolValue = (bool)value;
 
-			fourth.bA.IsChecked = ((bool)value);
+			fourth.bA.IsChecked = (bool)value;
 
 			OptionItem fifth = m.Find(grp => grp.bm == LazyStringTable.Text76()).bo.Find(opt => opt.BZ == LazyStringTable.Text79());
 
 			fifth.BoolValue = (bool)value;
 
-			fifth.bA.IsChecked = ((bool)value);
+			fifth.bA.IsChecked = (bool)value;
 		}
 
 		/// <summary>
@@ -4346,31 +4346,31 @@ namespace Effects
 
 			first.BoolValue = (bool)value;
 
-			first.bA.IsChecked = ((bool)value);
+			first.bA.IsChecked = (bool)value;
 
 			OptionItem second = m.Find(grp => grp.bm == LazyStringTable.Text106()).bo.Find(opt => opt.BZ == LazyStringTable.Text108());
 
 			second.BoolValue = (bool)value;
 
-			second.bA.IsChecked = ((bool)value);
+			second.bA.IsChecked = (bool)value;
 
 			OptionItem third = m.Find(grp => grp.bm == LazyStringTable.Text110()).bo.Find(opt => opt.BZ == LazyStringTable.Text112());
 
 			third.BoolValue = (bool)value;
 
-			third.bA.IsChecked = ((bool)value);
+			third.bA.IsChecked = (bool)value;
 
 			OptionItem fourth = m.Find(grp => grp.bm == LazyStringTable.Text54()).bo.Find(opt => opt.BZ == LazyStringTable.Text58());
 
 			fourth.BoolValue = (bool)value;
 
-			fourth.bA.IsChecked = ((bool)value);
+			fourth.bA.IsChecked = (bool)value;
 
 			OptionItem fifth = m.Find(grp => grp.bm == LazyStringTable.Text70()).bo.Find(opt => opt.BZ == LazyStringTable.Text73());
 
 			fifth.BoolValue = (bool)value;
 
-			fifth.bA.IsChecked = ((bool)value);
+			fifth.bA.IsChecked = (bool)value;
 		}
 
 		/// <summary>
@@ -4383,7 +4383,7 @@ namespace Effects
 
 			first.BoolValue = (bool)value;
 
-			first.bA.IsChecked = ((bool)value);
+			first.bA.IsChecked = (bool)value;
 		}
 
 		/// <summary>
@@ -4396,31 +4396,31 @@ namespace Effects
 
 			first.BoolValue = (bool)value;
 
-			first.bA.IsChecked = ((bool)value);
+			first.bA.IsChecked = (bool)value;
 
 			OptionItem second = m.Find(grp => grp.bm == LazyStringTable.Text110()).bo.Find(opt => opt.BZ == LazyStringTable.Text112());
 
 			second.BoolValue = (bool)value;
 
-			second.bA.IsChecked = ((bool)value);
+			second.bA.IsChecked = (bool)value;
 
 			OptionItem third = m.Find(grp => grp.bm == LazyStringTable.Text54()).bo.Find(opt => opt.BZ == LazyStringTable.Text58());
 
 			third.BoolValue = (bool)value;
 
-			third.bA.IsChecked = ((bool)value);
+			third.bA.IsChecked = (bool)value;
 
 			OptionItem fourth = m.Find(grp => grp.bm == LazyStringTable.Text70()).bo.Find(opt => opt.BZ == LazyStringTable.Text73());
 
 			fourth.BoolValue = (bool)value;
 
-			fourth.bA.IsChecked = ((bool)value);
+			fourth.bA.IsChecked = (bool)value;
 
 			OptionItem fifth = m.Find(grp => grp.bm == LazyStringTable.Text76()).bo.Find(opt => opt.BZ == LazyStringTable.Text79());
 
 			fifth.BoolValue = (bool)value;
 
-			fifth.bA.IsChecked = ((bool)value);
+			fifth.bA.IsChecked = (bool)value;
 		}
 
 		/// <summary>
@@ -4433,31 +4433,31 @@ namespace Effects
 
 			first.BoolValue = (bool)value;
 
-			first.bA.IsChecked = ((bool)value);
+			first.bA.IsChecked = (bool)value;
 
 			OptionItem second = m.Find(grp => grp.bm == LazyStringTable.Text110()).bo.Find(opt => opt.BZ == LazyStringTable.Text112());
 
 			second.BoolValue = (bool)value;
 
-			second.bA.IsChecked = ((bool)value);
+			second.bA.IsChecked = (bool)value;
 
 			OptionItem third = m.Find(grp => grp.bm == LazyStringTable.Text54()).bo.Find(opt => opt.BZ == LazyStringTable.Text58());
 
 			third.BoolValue = (bool)value;
 
-			third.bA.IsChecked = ((bool)value);
+			third.bA.IsChecked = (bool)value;
 
 			OptionItem fourth = m.Find(grp => grp.bm == LazyStringTable.Text70()).bo.Find(opt => opt.BZ == LazyStringTable.Text73());
 
 			fourth.BoolValue = (bool)value;
 
-			fourth.bA.IsChecked = ((bool)value);
+			fourth.bA.IsChecked = (bool)value;
 
 			OptionItem fifth = m.Find(grp => grp.bm == LazyStringTable.Text76()).bo.Find(opt => opt.BZ == LazyStringTable.Text79());
 
 			fifth.BoolValue = (bool)value;
 
-			fifth.bA.IsChecked = ((bool)value);
+			fifth.bA.IsChecked = (bool)value;
 		}
 
 		/// <summary>
@@ -4470,31 +4470,31 @@ namespace Effects
 
 			first.BoolValue = (bool)value;
 
-			first.bA.IsChecked = ((bool)value);
+			first.bA.IsChecked = (bool)value;
 
 			OptionItem second = m.Find(grp => grp.bm == LazyStringTable.Text106()).bo.Find(opt => opt.BZ == LazyStringTable.Text108());
 
 			second.BoolValue = (bool)value;
 
-			second.bA.IsChecked = ((bool)value);
+			second.bA.IsChecked = (bool)value;
 
 			OptionItem third = m.Find(grp => grp.bm == LazyStringTable.Text54()).bo.Find(opt => opt.BZ == LazyStringTable.Text58());
 
 			third.BoolValue = (bool)value;
 
-			third.bA.IsChecked = ((bool)value);
+			third.bA.IsChecked = (bool)value;
 
 			OptionItem fourth = m.Find(grp => grp.bm == LazyStringTable.Text70()).bo.Find(opt => opt.BZ == LazyStringTable.Text73());
 
 			fourth.BoolValue = (bool)value;
 
-			fourth.bA.IsChecked = ((bool)value);
+			fourth.bA.IsChecked = (bool)value;
 
 			OptionItem fifth = m.Find(grp => grp.bm == LazyStringTable.Text76()).bo.Find(opt => opt.BZ == LazyStringTable.Text79());
 
 			fifth.BoolValue = (bool)value;
 
-			fifth.bA.IsChecked = ((bool)value);
+			fifth.bA.IsChecked = (bool)value;
 		}
 
 		/// <summary>
@@ -4506,7 +4506,7 @@ namespace Effects
 
 			first.BoolValue = (bool)value;
 
-			first.bA.IsChecked = ((bool)value);
+			first.bA.IsChecked = (bool)value;
 		}
 
 		/// <summary>
@@ -4558,11 +4558,11 @@ namespace Effects
 		}
 
 		/// <summary>
-		/// N holds 0 and 1, so only those lz values pass. The list is rebuilt from N on every call.
+		/// N holds 0 and 1, so only those lz values pass.
 		/// </summary>
-		private bool IsSupportedModel(global::A.s.ModelEntry model)
+		private bool IsSupportedModel(s.ModelEntry model)
 		{
-			return N.ToList().Contains(model.lz);
+			return N.Contains(model.lz);
 		}
 		#endregion
 	}
