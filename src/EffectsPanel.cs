@@ -1584,11 +1584,7 @@ namespace Effects
 
 			// m is replaced by the returned list, so the sync handlers search whatever list comes
 			// back here rather than the one built above.
-			KeyValuePair<bool, List<OptionGroup>> keyValuePair = l.A(B, m);
-
-			b = keyValuePair.Key;
-
-			m = keyValuePair.Value;
+			(b, m) = l.A(B, m);
 
 			Console.WriteLine(LazyStringTable.Text191());
 		}
@@ -2291,9 +2287,9 @@ namespace Effects
 			{
 				// The same variant choice is repeated for S234 and S235 further down, and the two
 				// blocks must stay in step.
-				string leftPrefix = LazyStringTable.Text23();
+				string leftPrefix;
 
-				string rightPrefix = LazyStringTable.Text23();
+				string rightPrefix;
 
 				if (VariantTag == LazyStringTable.Text197())
 				{
@@ -2357,7 +2353,7 @@ namespace Effects
 
 			if (!O.ContainsKey(EffectId.S167))
 			{
-				string prefix = LazyStringTable.Text23();
+				string prefix;
 
 				if (VariantTag == LazyStringTable.Text197())
 				{
@@ -2639,9 +2635,9 @@ namespace Effects
 
 			if (!O.ContainsKey(EffectId.S234))
 			{
-				string leftPrefix = LazyStringTable.Text23();
+				string leftPrefix;
 
-				string rightPrefix = LazyStringTable.Text23();
+				string rightPrefix;
 
 				if (VariantTag == LazyStringTable.Text197())
 				{
@@ -2690,7 +2686,7 @@ namespace Effects
 
 			if (!O.ContainsKey(EffectId.S239))
 			{
-				string prefix = LazyStringTable.Text23();
+				string prefix;
 
 				if (VariantTag == LazyStringTable.Text197())
 				{
@@ -2947,9 +2943,7 @@ namespace Effects
 			{
 				string bodySet = LazyStringTable.Text307();
 
-				string body = BodyTag;
-
-				if (body == LazyStringTable.Text18() || body == LazyStringTable.Text19())
+				if (BodyTag == LazyStringTable.Text18() || BodyTag == LazyStringTable.Text19())
 				{
 					bodySet = LazyStringTable.Text308();
 				}
@@ -3461,9 +3455,9 @@ namespace Effects
 				O[EffectId.S134][0].aX = new Point3D(5.189, -3.742, 1.793);
 			}
 
-			Point3D leftPosition = default(Point3D);
+			Point3D leftPosition;
 
-			Point3D rightPosition = default(Point3D);
+			Point3D rightPosition;
 
 			// The two sides differ only in y: -2.59 against -2.627.
 			if (SideTag == LazyStringTable.Text22())
@@ -3484,9 +3478,9 @@ namespace Effects
 
 			O[EffectId.S100][0].aX = rightPosition;
 
-			Point3D leftSecondary = default(Point3D);
+			Point3D leftSecondary;
 
-			Point3D rightSecondary = default(Point3D);
+			Point3D rightSecondary;
 
 			// Here both x and y differ between sides: 5.804 against 5.837 and -2.694 against
 			// -2.751.
@@ -3756,11 +3750,9 @@ namespace Effects
 
 			O[EffectId.S343][0].aX = new Point3D(0.0, 0.0, 0.0);
 
-			string variant = VariantTag;
-
 			// Only an empty VariantTag or Text197 places S159, S160, S234 and S235. Any other
 			// value leaves their positions unchanged here.
-			switch (variant)
+			switch (VariantTag)
 			{
 				case "":
 				{
@@ -3777,7 +3769,7 @@ namespace Effects
 
 				// A case label must be a constant, and Text197 comes from a method call, so it is
 				// matched through a when guard.
-				case var _ when variant == LazyStringTable.Text197():
+				case var _ when VariantTag == LazyStringTable.Text197():
 				{
 					O[EffectId.S159][0].aX = new Point3D(-16.785, -0.217999999999996, -5.876);
 
