@@ -4193,9 +4193,7 @@ namespace Effects
 				{
 					string targetPath = model.E() + LazyStringTable.Text402() + fileName;
 
-					// The non-short-circuit & evaluates File.Exists in both modes. The outcome is
-					// the same as with &&.
-					if (!File.Exists(targetPath) & install)
+					if (!File.Exists(targetPath) && install)
 					{
 						try
 						{
